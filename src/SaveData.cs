@@ -19,6 +19,7 @@ namespace ZKData
             try
             {
                 //{保存数据库到Acc表}
+                command?.Dispose();
                 command = new OleDbCommand(strsql, conn);
                 // Runs the statement on the caller's open connection; Init must have succeeded
                 // first, or the command fails and is logged.
